@@ -139,6 +139,25 @@ namespace nullbank
             { }
         }
 
+        public int loginFuncionario(string matricula, string senha)
+        {
+            try
+            {
+                con.ConnectionString = connection;
+                con.Open();
+                MySqlCommand comm = new MySqlCommand("SELECT tipoFunc FROM Funcionario WHERE matricula = @matricula AND Senha = @senha;", con);
+                comm.Parameters.AddWithValue("@matricula", matricula);
+                comm.Parameters.AddWithValue("@senha", Criptografia.Encrypt(senha));
+                object tipoFunc = comm.ExecuteScalar();
+                con.Close();
+                if (tipoFunc != null)
+                    return Convert.ToInt32(tipoFunc);
+            }
+            catch (Exception)
+            {}
+            return -1;
+        }
+
         public void InsertConta(string senha, int matricula_gerente, int id_agencia, string tipoConta)
         {
             try
