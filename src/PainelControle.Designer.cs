@@ -410,6 +410,7 @@ namespace nullbank
             this.button10.Text = "Efetuar Transação";
             this.button10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.button10.UseVisualStyleBackColor = true;
+            this.button10.Click += new System.EventHandler(this.btn_InsertTrans_Click);
             // 
             // button11
             // 
@@ -426,6 +427,7 @@ namespace nullbank
             this.button11.Text = "Cancelar";
             this.button11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.button11.UseVisualStyleBackColor = true;
+            this.button11.Click += new System.EventHandler(this.btn_CancelAdd_trans_Click);
             // 
             // groupBox9
             // 

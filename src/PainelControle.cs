@@ -99,7 +99,7 @@ namespace nullbank
 
         private void btnInsertFunc_Click(object sender, EventArgs e) {
             dbCon.InsertFuncionario(tbNameAddFunc.Text, tbSenhaAddFunc.Text, "indefinido", dtpDataNascAddFunc.Value,
-                tbSalarioAddFunc.Text, (int)Convert.ToDouble((tbNum_addCliente.Text)));
+                tbSalarioAddFunc.Text, (int)Convert.ToDouble((cbListAgenciaFunc.Text)));
             dbCon.refreshDGFunc(dataGridViewFuncionarios);
         }
 
@@ -110,6 +110,8 @@ namespace nullbank
             panelCliente.Visible = true;
         }
         private void btn_Insert_client_Click(object sender, EventArgs e) {
+            dbCon.InsertCliente(tbCPF_Cliente.Text, tbNomeCliente.Text, tbRG_Cliente.Text, Convert.ToDateTime(tbxData_addCliente.Text), 0);
+            dbCon.refreshDGClientes(dataGridViewClientes);
             panelCliente.Visible = true;
         }
 
@@ -237,6 +239,8 @@ namespace nullbank
         }
 
         private void btn_InsertDep_Click(object sender, EventArgs e) {
+            dbCon.InsertDependente("", tbNameDep_dep.Text, "", dtpDataNasc_DepAdd.Value, (int)Convert.ToDouble(tb_MatFunc_DepAdd.Text));
+            dbCon.refreshDGDep(dataGridViewDependente);
             panelDependente.Show();
         }
 
@@ -253,6 +257,8 @@ namespace nullbank
         }
 
         private void btn_InsertTrans_Click(object sender, EventArgs e) {
+            dbCon.InsertTransação((float)Convert.ToDouble(textBox16.Text), comboBox1.Text, DateTime.Now, (int)Convert.ToDouble(textBox18.Text));
+            dbCon.refreshDGTran(dataGridViewTransacao);
             panelTransacao.Show();
         }
 
