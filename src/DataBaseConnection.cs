@@ -172,7 +172,9 @@ namespace nullbank
                 MessageBox.Show("Gravado com sucesso", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception)
-            {}
+            {
+                con.Close();
+            }
         }
 
         public bool InsertAgencia(string nome, int idEndereco)
@@ -189,6 +191,7 @@ namespace nullbank
             }
             catch (Exception)
             {
+                con.Close();
                 MessageBox.Show("Inserção falhou, por favor verifique os dados inseridos e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             return false;
@@ -213,6 +216,7 @@ namespace nullbank
             }
             catch (Exception)
             {
+                con.Close();
                 MessageBox.Show("Inserção falhou, por favor verifique os dados inseridos e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             return false;
@@ -236,6 +240,7 @@ namespace nullbank
             }
             catch (Exception)
             {
+                con.Close();
                 MessageBox.Show("Inserção falhou, por favor verifique os dados inseridos e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             return false;
@@ -257,6 +262,7 @@ namespace nullbank
             }
             catch (Exception)
             {
+                con.Close();
                 MessageBox.Show("Inserção falhou, por favor verifique os dados inseridos e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             return false;
@@ -279,6 +285,7 @@ namespace nullbank
             }
             catch (Exception)
             {
+                con.Close();
                 MessageBox.Show("Inserção falhou, por favor verifique os dados inseridos e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             return false;

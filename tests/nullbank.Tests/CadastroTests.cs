@@ -76,14 +76,17 @@ namespace nullbank.Tests
         }
 
         [Test]
-        public void FuncionarioSemSalarioMostraFalhaENaoGrava()
+        public void FuncionarioSemSalarioMostraFalhaENaoImpedeONovoEnvio()
         {
             PainelControle painel = AbrirPainel(0);
 
             PreencherFuncionario(painel, "");
-
             Assert.That(Mensagens, Is.EqualTo(new[] { Falhou }));
             Assert.That(Sql("SELECT COUNT(*) FROM Funcionario"), Is.EqualTo(1));
+
+            Escrever(painel, "tbSalarioAddFunc", "2500");
+            Clicar(painel, "btnInsertFunc");
+            Assert.That(Sql("SELECT COUNT(*) FROM Funcionario"), Is.EqualTo(2));
         }
 
         [Test]
