@@ -222,6 +222,7 @@ namespace nullbank
             // decimal separator.
             dbCon.InsertConta(tbSenha_Conta.Text, (int)Convert.ToDouble((tbGerenteConta.Text)),
                 (int)Convert.ToDouble((cbAgencia_Conta.Text)), tipoConta);
+            dbCon.refreshDGContas(dataGridViewContas);
 
             // Only the password, confirmation and gerente boxes are reset here. Type, agência and
             // the amount fields keep their values for the next entry.

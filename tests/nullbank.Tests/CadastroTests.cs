@@ -145,6 +145,7 @@ namespace nullbank.Tests
             Clicar(painel, "btnInsert_Conta");
 
             Assert.That(Sql("SELECT CONCAT(senha, ' ', gerente_matricula) FROM Conta WHERE num_conta > 20"), Is.EqualTo("1234 1"));
+            Assert.That(Coluna(painel, "dataGridViewContas", 0), Has.Count.EqualTo(3));
             foreach (string caixa in new[] { "tbSenha_Conta", "tbConfSenha_Conta", "tbGerenteConta" })
                 Assert.That(Achar<TextBox>(painel, caixa).Text, Is.Empty, caixa);
             Assert.That(NaFrente(lista, nova));
