@@ -30,7 +30,7 @@ namespace nullbank
 
                 con.Close();
             } catch (Exception)
-            {}
+            { con.Close(); }
         }
 
         public void refreshDGContas(DataGridView dtG_Conta)
@@ -51,7 +51,7 @@ namespace nullbank
                 con.Close();
             }
             catch (Exception)
-            { }
+            { con.Close(); }
         }
 
         public void refreshDGClientes(DataGridView dtG_Cliente)
@@ -72,7 +72,7 @@ namespace nullbank
                 con.Close();
             }
             catch (Exception)
-            { }
+            { con.Close(); }
         }
 
         public void refreshDGDep(DataGridView dtG_Dependente)
@@ -93,7 +93,7 @@ namespace nullbank
                 con.Close();
             }
             catch (Exception)
-            { }
+            { con.Close(); }
         }
 
         public void refreshDGFunc(DataGridView dtG_Func)
@@ -115,7 +115,7 @@ namespace nullbank
                 con.Close();
             }
             catch (Exception)
-            { }
+            { con.Close(); }
         }
 
         public void refreshDGTran(DataGridView dtG_Tran)
@@ -136,7 +136,7 @@ namespace nullbank
                 con.Close();
             }
             catch (Exception)
-            { }
+            { con.Close(); }
         }
 
         public int loginFuncionario(string matricula, string senha)
@@ -154,7 +154,7 @@ namespace nullbank
                     return Convert.ToInt32(tipoFunc);
             }
             catch (Exception)
-            {}
+            { con.Close(); }
             return -1;
         }
 
@@ -305,6 +305,7 @@ namespace nullbank
             }
             catch (Exception)
             {
+                con.Close();
                 MessageBox.Show("Remoção falhou, por favor verifique os dados e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
@@ -325,6 +326,7 @@ namespace nullbank
             }
             catch (Exception)
             {
+                con.Close();
                 MessageBox.Show("Remoção falhou, por favor verifique os dados e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             return false;
@@ -346,6 +348,7 @@ namespace nullbank
             }
             catch (Exception)
             {
+                con.Close();
                 MessageBox.Show("Remoção falhou, por favor verifique os dados e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             return false;
@@ -367,6 +370,7 @@ namespace nullbank
             }
             catch (Exception)
             {
+                con.Close();
                 MessageBox.Show("Remoção falhou, por favor verifique os dados e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             return false;
@@ -388,6 +392,7 @@ namespace nullbank
             }
             catch (Exception)
             {
+                con.Close();
                 MessageBox.Show("Remoção falhou, por favor verifique os dados e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             return false;
