@@ -164,9 +164,11 @@ namespace nullbank
             {
                 con.ConnectionString = connection;
                 con.Open();
-                MySqlCommand comm = new MySqlCommand("INSERT INTO `Conta` (`num_conta`, `saldo`, `senha`, `gerente_matricula`, `idAgenciaCliente`, `conjunta`, `TipoConta_cliente`) VALUES(null, 0, @senha, @matricula_gerente, '0', 'Sim', 'Conta Corrente');", con);
-                comm.Parameters.AddWithValue("@senha", senha);
+                MySqlCommand comm = new MySqlCommand("INSERT INTO `Conta` (`num_conta`, `saldo`, `senha`, `gerente_matricula`, `idAgenciaCliente`, `conjunta`, `TipoConta_cliente`) VALUES(null, 0, @senha, @matricula_gerente, @id_agencia, 'Sim', @tipoConta);", con);
+                comm.Parameters.AddWithValue("@senha", Criptografia.Encrypt(senha));
                 comm.Parameters.AddWithValue("@matricula_gerente", matricula_gerente);
+                comm.Parameters.AddWithValue("@id_agencia", id_agencia);
+                comm.Parameters.AddWithValue("@tipoConta", tipoConta);
                 comm.ExecuteNonQuery();
                 con.Close();
                 MessageBox.Show("Gravado com sucesso", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -174,6 +176,7 @@ namespace nullbank
             catch (Exception)
             {
                 con.Close();
+                MessageBox.Show("Inserção falhou, por favor verifique os dados inseridos e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

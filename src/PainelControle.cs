@@ -206,6 +206,11 @@ namespace nullbank
         }
 
         private void btnInsert_Conta_Click(object sender, EventArgs e) {
+            if (tbSenha_Conta.Text != tbConfSenha_Conta.Text) {
+                MessageBox.Show("As senhas não conferem, por favor verifique os dados inseridos e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
             // Falls back to "Conta Corrente" when neither Poupança nor Especial is checked,
             // including the case where all three boxes are cleared.
             string tipoConta = "Conta Corrente";

@@ -139,12 +139,19 @@ namespace nullbank.Tests
             Clicar(painel, "btn_addConta_p");
             Assert.That(NaFrente(nova, lista));
             Escrever(painel, "tbSenha_Conta", "1234");
-            Escrever(painel, "tbConfSenha_Conta", "1234");
+            Escrever(painel, "tbConfSenha_Conta", "4321");
             Escrever(painel, "tbGerenteConta", "1");
             Escrever(painel, "cbAgencia_Conta", "3");
+            Achar<CheckBox>(painel, "cbPoupanca_add").Checked = true;
+            Clicar(painel, "btnInsert_Conta");
+            Assert.That(Mensagens, Is.EqualTo(new[] { "As senhas não conferem, por favor verifique os dados inseridos e tente novamente." }));
+            Assert.That(Sql("SELECT COUNT(*) FROM Conta"), Is.EqualTo(2));
+            Assert.That(NaFrente(nova, lista));
+
+            Escrever(painel, "tbConfSenha_Conta", "1234");
             Clicar(painel, "btnInsert_Conta");
 
-            Assert.That(Sql("SELECT CONCAT(senha, ' ', gerente_matricula) FROM Conta WHERE num_conta > 20"), Is.EqualTo("1234 1"));
+            Assert.That(Sql("SELECT senha = SHA2('1234', 256) AND gerente_matricula = 1 AND idAgenciaCliente = 3 AND TipoConta_cliente = 'Conta Poupança' FROM Conta WHERE num_conta > 20"), Is.EqualTo(1));
             Assert.That(Coluna(painel, "dataGridViewContas", 0), Has.Count.EqualTo(3));
             foreach (string caixa in new[] { "tbSenha_Conta", "tbConfSenha_Conta", "tbGerenteConta" })
                 Assert.That(Achar<TextBox>(painel, caixa).Text, Is.Empty, caixa);
