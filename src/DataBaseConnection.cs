@@ -520,7 +520,7 @@ namespace nullbank
         {
             try
             {
-                String statement = "select * from Transacao Where like @busca;";
+                String statement = "select * from Transacao Where num_transacao like @busca;";
                 con.Close();
                 con.ConnectionString = connection;
                 con.Open();

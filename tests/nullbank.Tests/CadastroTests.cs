@@ -238,13 +238,14 @@ namespace nullbank.Tests
         }
 
         [Test]
-        public void PesquisaDeTransacoesExecutaAInstrucaoComoEscrita()
+        public void PesquisaDeTransacoesMostraOsNumerosQueContemOTexto()
         {
+            Sql("INSERT INTO Transacao VALUES (5, NOW(), 10, 'Saque', 8), (18, NOW(), 20, 'Saque', 8), (28, NOW(), 30, 'Saque', 9);");
             PainelControle painel = AbrirPainel(0);
 
             Escrever(painel, "tbPesquisaTransacao", "8");
 
-            Assert.That(Mensagens, Is.EqualTo(new[] { "busca falhou, por favor verifique os dados inseridos e tente novamente." }));
+            Assert.That(Coluna(painel, "dataGridViewTransacao", 0), Is.EqualTo(new[] { "18", "28" }));
         }
     }
 }
