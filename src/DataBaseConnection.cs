@@ -186,8 +186,9 @@ namespace nullbank
             {
                 con.ConnectionString = connection;
                 con.Open();
-                MySqlCommand comm = new MySqlCommand("INSERT INTO `Agencia` (`id`, `Nome_agencia`, `Salario_Montante_Total`, `idEndereco`) VALUES(null, @nome, 0, 0);", con);
+                MySqlCommand comm = new MySqlCommand("INSERT INTO `Agencia` (`id`, `Nome_agencia`, `Salario_Montante_Total`, `idEndereco`) VALUES(null, @nome, 0, @idEndereco);", con);
                 comm.Parameters.AddWithValue("@nome", nome);
+                comm.Parameters.AddWithValue("@idEndereco", idEndereco);
                 comm.ExecuteNonQuery();
                 con.Close();
                 MessageBox.Show("Gravado com sucesso", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
