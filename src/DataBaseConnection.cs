@@ -192,6 +192,7 @@ namespace nullbank
                 comm.ExecuteNonQuery();
                 con.Close();
                 MessageBox.Show("Gravado com sucesso", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return true;
             }
             catch (Exception)
             {
@@ -217,6 +218,7 @@ namespace nullbank
                 comm.ExecuteNonQuery();
                 con.Close();
                 MessageBox.Show("Gravado com sucesso", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return true;
             }
             catch (Exception)
             {
@@ -241,6 +243,7 @@ namespace nullbank
                 comm.ExecuteNonQuery();
                 con.Close();
                 MessageBox.Show("Gravado com sucesso", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return true;
             }
             catch (Exception)
             {
@@ -263,6 +266,7 @@ namespace nullbank
                 comm.ExecuteNonQuery();
                 con.Close();
                 MessageBox.Show("Gravado com sucesso", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return true;
             }
             catch (Exception)
             {
@@ -286,6 +290,7 @@ namespace nullbank
                 comm.ExecuteNonQuery();
                 con.Close();
                 MessageBox.Show("Gravado com sucesso", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return true;
             }
             catch (Exception)
             {
