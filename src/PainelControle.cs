@@ -98,8 +98,12 @@ namespace nullbank
         }
 
         private void btnInsertFunc_Click(object sender, EventArgs e) {
-            dbCon.InsertFuncionario(tbNameAddFunc.Text, tbSenhaAddFunc.Text, "indefinido", dtpDataNascAddFunc.Value,
-                tbSalarioAddFunc.Text, (int)Convert.ToDouble((cbListAgenciaFunc.Text)));
+            try {
+                dbCon.InsertFuncionario(tbNameAddFunc.Text, tbSenhaAddFunc.Text, "indefinido", dtpDataNascAddFunc.Value,
+                    tbSalarioAddFunc.Text, (int)Convert.ToDouble((cbListAgenciaFunc.Text)));
+            } catch (FormatException) {
+                MessageBox.Show("Inserção falhou, por favor verifique os dados inseridos e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
             dbCon.refreshDGFunc(dataGridViewFuncionarios);
         }
 
@@ -110,7 +114,11 @@ namespace nullbank
             panelCliente.Visible = true;
         }
         private void btn_Insert_client_Click(object sender, EventArgs e) {
-            dbCon.InsertCliente(tbCPF_Cliente.Text, tbNomeCliente.Text, tbRG_Cliente.Text, Convert.ToDateTime(tbxData_addCliente.Text), 0);
+            try {
+                dbCon.InsertCliente(tbCPF_Cliente.Text, tbNomeCliente.Text, tbRG_Cliente.Text, Convert.ToDateTime(tbxData_addCliente.Text), 0);
+            } catch (FormatException) {
+                MessageBox.Show("Inserção falhou, por favor verifique os dados inseridos e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
             dbCon.refreshDGClientes(dataGridViewClientes);
             panelCliente.Visible = true;
         }
@@ -222,11 +230,15 @@ namespace nullbank
             }
 
             // Parsing through double accepts text like "12.0" and truncates toward zero, so "3.9"
-            // becomes 3. Empty or non-numeric text in the gerente or agência fields throws
-            // FormatException before anything is inserted. Parsing uses the current culture's
+            // becomes 3. Empty or non-numeric text in the gerente or agência fields shows the
+            // insert failure before anything is inserted. Parsing uses the current culture's
             // decimal separator.
-            dbCon.InsertConta(tbSenha_Conta.Text, (int)Convert.ToDouble((tbGerenteConta.Text)),
-                (int)Convert.ToDouble((cbAgencia_Conta.Text)), tipoConta);
+            try {
+                dbCon.InsertConta(tbSenha_Conta.Text, (int)Convert.ToDouble((tbGerenteConta.Text)),
+                    (int)Convert.ToDouble((cbAgencia_Conta.Text)), tipoConta);
+            } catch (FormatException) {
+                MessageBox.Show("Inserção falhou, por favor verifique os dados inseridos e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
             dbCon.refreshDGContas(dataGridViewContas);
 
             // Only the password, confirmation and gerente boxes are reset here. Type, agência and
@@ -245,7 +257,11 @@ namespace nullbank
         }
 
         private void btn_InsertDep_Click(object sender, EventArgs e) {
-            dbCon.InsertDependente("", tbNameDep_dep.Text, "", dtpDataNasc_DepAdd.Value, (int)Convert.ToDouble(tb_MatFunc_DepAdd.Text));
+            try {
+                dbCon.InsertDependente("", tbNameDep_dep.Text, "", dtpDataNasc_DepAdd.Value, (int)Convert.ToDouble(tb_MatFunc_DepAdd.Text));
+            } catch (FormatException) {
+                MessageBox.Show("Inserção falhou, por favor verifique os dados inseridos e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
             dbCon.refreshDGDep(dataGridViewDependente);
             panelDependente.Show();
         }
@@ -263,7 +279,11 @@ namespace nullbank
         }
 
         private void btn_InsertTrans_Click(object sender, EventArgs e) {
-            dbCon.InsertTransação((float)Convert.ToDouble(textBox16.Text), comboBox1.Text, DateTime.Now, (int)Convert.ToDouble(textBox18.Text));
+            try {
+                dbCon.InsertTransação((float)Convert.ToDouble(textBox16.Text), comboBox1.Text, DateTime.Now, (int)Convert.ToDouble(textBox18.Text));
+            } catch (FormatException) {
+                MessageBox.Show("Inserção falhou, por favor verifique os dados inseridos e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
             dbCon.refreshDGTran(dataGridViewTransacao);
             panelTransacao.Show();
         }
@@ -383,10 +403,10 @@ namespace nullbank
         }
 
         /// <summary>
-        /// A row must be selected. Otherwise SelectedRows[0] throws, and a null first cell throws
-        /// on ToString. The first column is taken as the record's key.
+        /// Does nothing when no row is selected. The first column is taken as the record's key.
         /// </summary>
         private void btn_delDep_Click(object sender, EventArgs e) {
+            if (dataGridViewDependente.SelectedRows.Count == 0) return;
             String nomeDep = dataGridViewDependente.SelectedRows[0].Cells[0].Value.ToString();
             dbCon.removeDependenteByNome(nomeDep);
             dbCon.refreshDGDep(dataGridViewDependente);
@@ -397,18 +417,21 @@ namespace nullbank
         /// agência id.
         /// </summary>
         private void btn_delAG_Click(object sender, EventArgs e) {
+            if (dataGridViewAgencia.SelectedRows.Count == 0) return;
             String idAgencia = dataGridViewAgencia.SelectedRows[0].Cells[0].Value.ToString();
             dbCon.removeAgenciaById(idAgencia);
             dbCon.refreshDGAgencias(dataGridViewAgencia);
         }
 
         private void btn_delFunc_Click(object sender, EventArgs e) {
+            if (dataGridViewFuncionarios.SelectedRows.Count == 0) return;
             String MatFunc = dataGridViewFuncionarios.SelectedRows[0].Cells[0].Value.ToString();
             dbCon.removeFuncionarioByMatricula(MatFunc);
             dbCon.refreshDGFunc(dataGridViewFuncionarios);
         }
 
         private void btn_DelCliente_Click(object sender, EventArgs e) {
+            if (dataGridViewClientes.SelectedRows.Count == 0) return;
             String cpfCliente = dataGridViewClientes.SelectedRows[0].Cells[0].Value.ToString();
             dbCon.removeClienteByCpf(cpfCliente);
             dbCon.refreshDGClientes(dataGridViewClientes);
@@ -418,6 +441,7 @@ namespace nullbank
         /// The first column of the contas grid is passed as the account number.
         /// </summary>
         private void btn_delConta_Click(object sender, EventArgs e) {
+            if (dataGridViewContas.SelectedRows.Count == 0) return;
             String matricula = dataGridViewContas.SelectedRows[0].Cells[0].Value.ToString();
             dbCon.removeContaByNum(matricula);
             dbCon.refreshDGContas(dataGridViewContas);

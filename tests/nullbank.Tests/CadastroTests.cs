@@ -166,6 +166,41 @@ namespace nullbank.Tests
         }
 
         [Test]
+        public void FormulariosComNumeroOuDataVaziosMostramFalhaSemGravar()
+        {
+            PainelControle painel = AbrirPainel(0);
+
+            foreach (var (abrir, gravar) in new[] { ("btn_add_func_p", "btnInsertFunc"), ("btn_addClient_p", "btn_Insert_client"),
+                ("btn_addConta_p", "btnInsert_Conta"), ("btn_addDep_p", "btn_InsertDep"), ("btn_addTrans_p", "button10") })
+            {
+                Clicar(painel, abrir);
+                Clicar(painel, gravar);
+            }
+
+            Assert.That(Mensagens, Is.EqualTo(new[] { Falhou, Falhou, Falhou, Falhou, Falhou }));
+            Assert.That(Sql("SELECT (SELECT COUNT(*) FROM Funcionario) + (SELECT COUNT(*) FROM Cliente) + (SELECT COUNT(*) FROM Conta) + " +
+                "(SELECT COUNT(*) FROM Dependente) + (SELECT COUNT(*) FROM Transacao)"), Is.EqualTo(1));
+        }
+
+        [Test]
+        public void ExcluirSemLinhaSelecionadaNaoApagaNada()
+        {
+            Sql("INSERT INTO Agencia VALUES (1, 'Centro', 0, 0); INSERT INTO Cliente VALUES ('111', 'Ana', '22', '2000-01-31', 0);" +
+                "INSERT INTO Conta VALUES (10, 0, 'x', 1, 0, 'Sim', 'Conta Corrente'); INSERT INTO Dependente VALUES ('Bia', '2010-05-05', 1);");
+            PainelControle painel = AbrirPainel(0);
+
+            foreach (var (botao, grade) in new[] { ("btn_delAG", "dataGridViewAgencia"), ("btn_delFunc", "dataGridViewFuncionarios"),
+                ("btn_DelCliente", "dataGridViewClientes"), ("btn_delConta", "dataGridViewContas"), ("btn_delDep", "dataGridViewDependente") })
+            {
+                Achar<DataGridView>(painel, grade).ClearSelection();
+                Clicar(painel, botao);
+            }
+
+            Assert.That(Sql("SELECT (SELECT COUNT(*) FROM Agencia) + (SELECT COUNT(*) FROM Funcionario) + (SELECT COUNT(*) FROM Cliente) + " +
+                "(SELECT COUNT(*) FROM Conta) + (SELECT COUNT(*) FROM Dependente)"), Is.EqualTo(5));
+        }
+
+        [Test]
         public void TipoDeContaEContaConjuntaSaoExclusivos()
         {
             PainelControle painel = AbrirPainel(0);
