@@ -442,8 +442,8 @@ namespace nullbank
         /// </summary>
         private void btn_delConta_Click(object sender, EventArgs e) {
             if (dataGridViewContas.SelectedRows.Count == 0) return;
-            String matricula = dataGridViewContas.SelectedRows[0].Cells[0].Value.ToString();
-            dbCon.removeContaByNum(matricula);
+            String numConta = dataGridViewContas.SelectedRows[0].Cells[0].Value.ToString();
+            dbCon.removeContaByNum(numConta);
             dbCon.refreshDGContas(dataGridViewContas);
         }
     }
