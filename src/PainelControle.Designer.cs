@@ -2469,7 +2469,7 @@ namespace nullbank
             this.btn_canceladd_ag.Text = "Cancelar";
             this.btn_canceladd_ag.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btn_canceladd_ag.UseVisualStyleBackColor = true;
-            this.btn_canceladd_ag.Click += new System.EventHandler(this.btn_add_ag_Click);
+            this.btn_canceladd_ag.Click += new System.EventHandler(this.btn_canceladd_ag_Click);
             // 
             // btn_insert_ag
             // 

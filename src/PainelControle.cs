@@ -72,10 +72,10 @@ namespace nullbank
             AddAgPanel.SendToBack();
         }
         /// <summary>
-        /// This is the handler wired to btn_canceladd_ag. The add-agência panel and the list panel
-        /// overlap in the same tab, so z-order decides which one is shown.
+        /// The add-agência panel and the list panel overlap in the same tab, so z-order decides
+        /// which one is shown.
         /// </summary>
-        private void btn_add_ag_Click(object sender, EventArgs e) {
+        private void btn_canceladd_ag_Click(object sender, EventArgs e) {
             panelAg.BringToFront();
         }
 
