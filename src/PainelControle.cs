@@ -100,7 +100,7 @@ namespace nullbank
         private void btnInsertFunc_Click(object sender, EventArgs e) {
             try {
                 dbCon.InsertFuncionario(tbNameAddFunc.Text, tbSenhaAddFunc.Text, "indefinido", dtpDataNascAddFunc.Value,
-                    tbSalarioAddFunc.Text, (int)Convert.ToDouble((cbListAgenciaFunc.Text)));
+                    tbSalarioAddFunc.Text, (int)Convert.ToDouble(cbListAgenciaFunc.Text));
             } catch (FormatException) {
                 MessageBox.Show("Inserção falhou, por favor verifique os dados inseridos e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -234,8 +234,8 @@ namespace nullbank
             // insert failure before anything is inserted. Parsing uses the current culture's
             // decimal separator.
             try {
-                dbCon.InsertConta(tbSenha_Conta.Text, (int)Convert.ToDouble((tbGerenteConta.Text)),
-                    (int)Convert.ToDouble((cbAgencia_Conta.Text)), tipoConta);
+                dbCon.InsertConta(tbSenha_Conta.Text, (int)Convert.ToDouble(tbGerenteConta.Text),
+                    (int)Convert.ToDouble(cbAgencia_Conta.Text), tipoConta);
             } catch (FormatException) {
                 MessageBox.Show("Inserção falhou, por favor verifique os dados inseridos e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
