@@ -26,16 +26,16 @@ namespace nullbank
             this.btn_addTrans_p = new System.Windows.Forms.Button();
             this.panelAddTransacao = new System.Windows.Forms.Panel();
             this.panel17 = new System.Windows.Forms.Panel();
-            this.button10 = new System.Windows.Forms.Button();
-            this.button11 = new System.Windows.Forms.Button();
+            this.btn_InsertTrans = new System.Windows.Forms.Button();
+            this.btn_CancelAdd_trans = new System.Windows.Forms.Button();
             this.groupBox9 = new System.Windows.Forms.GroupBox();
-            this.comboBox1 = new System.Windows.Forms.ComboBox();
-            this.textBox16 = new System.Windows.Forms.TextBox();
+            this.cbTipoTransação = new System.Windows.Forms.ComboBox();
+            this.tbValor_Trans = new System.Windows.Forms.TextBox();
             this.label52 = new System.Windows.Forms.Label();
             this.label53 = new System.Windows.Forms.Label();
             this.groupBox10 = new System.Windows.Forms.GroupBox();
             this.textBox17 = new System.Windows.Forms.TextBox();
-            this.textBox18 = new System.Windows.Forms.TextBox();
+            this.tbNumConta_Trans = new System.Windows.Forms.TextBox();
             this.label54 = new System.Windows.Forms.Label();
             this.label55 = new System.Windows.Forms.Label();
             this.groupBox11 = new System.Windows.Forms.GroupBox();
@@ -389,50 +389,50 @@ namespace nullbank
             // panel17
             // 
             this.panel17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.panel17.Controls.Add(this.button10);
-            this.panel17.Controls.Add(this.button11);
+            this.panel17.Controls.Add(this.btn_InsertTrans);
+            this.panel17.Controls.Add(this.btn_CancelAdd_trans);
             this.panel17.Location = new System.Drawing.Point(637, 328);
             this.panel17.Name = "panel17";
             this.panel17.Size = new System.Drawing.Size(328, 45);
             this.panel17.TabIndex = 14;
             // 
-            // button10
+            // btn_InsertTrans
             // 
-            this.button10.FlatAppearance.BorderSize = 0;
-            this.button10.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button10.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button10.Image = global::nullbank.Properties.Resources.save_32;
-            this.button10.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.button10.Location = new System.Drawing.Point(142, 3);
-            this.button10.Name = "button10";
-            this.button10.Size = new System.Drawing.Size(183, 36);
-            this.button10.TabIndex = 50;
-            this.button10.Text = "Efetuar Transação";
-            this.button10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.button10.UseVisualStyleBackColor = true;
-            this.button10.Click += new System.EventHandler(this.btn_InsertTrans_Click);
+            this.btn_InsertTrans.FlatAppearance.BorderSize = 0;
+            this.btn_InsertTrans.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_InsertTrans.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_InsertTrans.Image = global::nullbank.Properties.Resources.save_32;
+            this.btn_InsertTrans.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btn_InsertTrans.Location = new System.Drawing.Point(142, 3);
+            this.btn_InsertTrans.Name = "btn_InsertTrans";
+            this.btn_InsertTrans.Size = new System.Drawing.Size(183, 36);
+            this.btn_InsertTrans.TabIndex = 50;
+            this.btn_InsertTrans.Text = "Efetuar Transação";
+            this.btn_InsertTrans.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btn_InsertTrans.UseVisualStyleBackColor = true;
+            this.btn_InsertTrans.Click += new System.EventHandler(this.btn_InsertTrans_Click);
             // 
-            // button11
+            // btn_CancelAdd_trans
             // 
-            this.button11.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.button11.FlatAppearance.BorderSize = 0;
-            this.button11.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button11.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button11.Image = global::nullbank.Properties.Resources.cancel_32;
-            this.button11.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.button11.Location = new System.Drawing.Point(3, 3);
-            this.button11.Name = "button11";
-            this.button11.Size = new System.Drawing.Size(121, 36);
-            this.button11.TabIndex = 49;
-            this.button11.Text = "Cancelar";
-            this.button11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.button11.UseVisualStyleBackColor = true;
-            this.button11.Click += new System.EventHandler(this.btn_CancelAdd_trans_Click);
+            this.btn_CancelAdd_trans.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.btn_CancelAdd_trans.FlatAppearance.BorderSize = 0;
+            this.btn_CancelAdd_trans.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_CancelAdd_trans.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_CancelAdd_trans.Image = global::nullbank.Properties.Resources.cancel_32;
+            this.btn_CancelAdd_trans.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btn_CancelAdd_trans.Location = new System.Drawing.Point(3, 3);
+            this.btn_CancelAdd_trans.Name = "btn_CancelAdd_trans";
+            this.btn_CancelAdd_trans.Size = new System.Drawing.Size(121, 36);
+            this.btn_CancelAdd_trans.TabIndex = 49;
+            this.btn_CancelAdd_trans.Text = "Cancelar";
+            this.btn_CancelAdd_trans.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btn_CancelAdd_trans.UseVisualStyleBackColor = true;
+            this.btn_CancelAdd_trans.Click += new System.EventHandler(this.btn_CancelAdd_trans_Click);
             // 
             // groupBox9
             // 
-            this.groupBox9.Controls.Add(this.comboBox1);
-            this.groupBox9.Controls.Add(this.textBox16);
+            this.groupBox9.Controls.Add(this.cbTipoTransação);
+            this.groupBox9.Controls.Add(this.tbValor_Trans);
             this.groupBox9.Controls.Add(this.label52);
             this.groupBox9.Controls.Add(this.label53);
             this.groupBox9.Controls.Add(this.groupBox10);
@@ -444,25 +444,25 @@ namespace nullbank
             this.groupBox9.TabStop = false;
             this.groupBox9.Text = "Dados do Transação";
             // 
-            // comboBox1
+            // cbTipoTransação
             // 
-            this.comboBox1.FormattingEnabled = true;
-            this.comboBox1.Items.AddRange(new object[] {
+            this.cbTipoTransação.FormattingEnabled = true;
+            this.cbTipoTransação.Items.AddRange(new object[] {
             "Saque",
             "Depósito",
             "Estorno",
             "Transferência"});
-            this.comboBox1.Location = new System.Drawing.Point(34, 109);
-            this.comboBox1.Name = "comboBox1";
-            this.comboBox1.Size = new System.Drawing.Size(121, 21);
-            this.comboBox1.TabIndex = 16;
+            this.cbTipoTransação.Location = new System.Drawing.Point(34, 109);
+            this.cbTipoTransação.Name = "cbTipoTransação";
+            this.cbTipoTransação.Size = new System.Drawing.Size(121, 21);
+            this.cbTipoTransação.TabIndex = 16;
             // 
-            // textBox16
+            // tbValor_Trans
             // 
-            this.textBox16.Location = new System.Drawing.Point(34, 55);
-            this.textBox16.Name = "textBox16";
-            this.textBox16.Size = new System.Drawing.Size(100, 20);
-            this.textBox16.TabIndex = 14;
+            this.tbValor_Trans.Location = new System.Drawing.Point(34, 55);
+            this.tbValor_Trans.Name = "tbValor_Trans";
+            this.tbValor_Trans.Size = new System.Drawing.Size(100, 20);
+            this.tbValor_Trans.TabIndex = 14;
             // 
             // label52
             // 
@@ -485,7 +485,7 @@ namespace nullbank
             // groupBox10
             // 
             this.groupBox10.Controls.Add(this.textBox17);
-            this.groupBox10.Controls.Add(this.textBox18);
+            this.groupBox10.Controls.Add(this.tbNumConta_Trans);
             this.groupBox10.Controls.Add(this.label54);
             this.groupBox10.Controls.Add(this.label55);
             this.groupBox10.Location = new System.Drawing.Point(256, 19);
@@ -502,12 +502,12 @@ namespace nullbank
             this.textBox17.Size = new System.Drawing.Size(84, 20);
             this.textBox17.TabIndex = 3;
             // 
-            // textBox18
+            // tbNumConta_Trans
             // 
-            this.textBox18.Location = new System.Drawing.Point(113, 20);
-            this.textBox18.Name = "textBox18";
-            this.textBox18.Size = new System.Drawing.Size(84, 20);
-            this.textBox18.TabIndex = 2;
+            this.tbNumConta_Trans.Location = new System.Drawing.Point(113, 20);
+            this.tbNumConta_Trans.Name = "tbNumConta_Trans";
+            this.tbNumConta_Trans.Size = new System.Drawing.Size(84, 20);
+            this.tbNumConta_Trans.TabIndex = 2;
             // 
             // label54
             // 
@@ -2877,16 +2877,16 @@ namespace nullbank
         private System.Windows.Forms.Button btn_EditDep_p;
         private System.Windows.Forms.Panel panelAddTransacao;
         private System.Windows.Forms.Panel panel17;
-        private System.Windows.Forms.Button button10;
-        private System.Windows.Forms.Button button11;
+        private System.Windows.Forms.Button btn_InsertTrans;
+        private System.Windows.Forms.Button btn_CancelAdd_trans;
         private System.Windows.Forms.GroupBox groupBox9;
-        private System.Windows.Forms.ComboBox comboBox1;
-        private System.Windows.Forms.TextBox textBox16;
+        private System.Windows.Forms.ComboBox cbTipoTransação;
+        private System.Windows.Forms.TextBox tbValor_Trans;
         private System.Windows.Forms.Label label52;
         private System.Windows.Forms.Label label53;
         private System.Windows.Forms.GroupBox groupBox10;
         private System.Windows.Forms.TextBox textBox17;
-        private System.Windows.Forms.TextBox textBox18;
+        private System.Windows.Forms.TextBox tbNumConta_Trans;
         private System.Windows.Forms.Label label54;
         private System.Windows.Forms.Label label55;
         private System.Windows.Forms.GroupBox groupBox11;

@@ -280,7 +280,7 @@ namespace nullbank
 
         private void btn_InsertTrans_Click(object sender, EventArgs e) {
             try {
-                dbCon.InsertTransação((float)Convert.ToDouble(textBox16.Text), comboBox1.Text, DateTime.Now, (int)Convert.ToDouble(textBox18.Text));
+                dbCon.InsertTransação((float)Convert.ToDouble(tbValor_Trans.Text), cbTipoTransação.Text, DateTime.Now, (int)Convert.ToDouble(tbNumConta_Trans.Text));
             } catch (FormatException) {
                 MessageBox.Show("Inserção falhou, por favor verifique os dados inseridos e tente novamente.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

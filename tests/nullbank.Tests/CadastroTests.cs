@@ -171,7 +171,7 @@ namespace nullbank.Tests
             PainelControle painel = AbrirPainel(0);
 
             foreach (var (abrir, gravar) in new[] { ("btn_add_func_p", "btnInsertFunc"), ("btn_addClient_p", "btn_Insert_client"),
-                ("btn_addConta_p", "btnInsert_Conta"), ("btn_addDep_p", "btn_InsertDep"), ("btn_addTrans_p", "button10") })
+                ("btn_addConta_p", "btnInsert_Conta"), ("btn_addDep_p", "btn_InsertDep"), ("btn_addTrans_p", "btn_InsertTrans") })
             {
                 Clicar(painel, abrir);
                 Clicar(painel, gravar);
@@ -257,14 +257,14 @@ namespace nullbank.Tests
             Panel lista = Achar<Panel>(painel, "panelTransacao");
             Clicar(painel, "btn_addTrans_p");
             Assert.That(lista.Visible, Is.False);
-            Clicar(painel, "button11");
+            Clicar(painel, "btn_CancelAdd_trans");
             Assert.That(lista.Visible, Is.True);
 
             Clicar(painel, "btn_addTrans_p");
-            Escrever(painel, "textBox16", "150");
-            Escrever(painel, "comboBox1", "Depósito");
-            Escrever(painel, "textBox18", "8");
-            Clicar(painel, "button10");
+            Escrever(painel, "tbValor_Trans", "150");
+            Escrever(painel, "cbTipoTransação", "Depósito");
+            Escrever(painel, "tbNumConta_Trans", "8");
+            Clicar(painel, "btn_InsertTrans");
 
             Assert.That(Sql("SELECT CONCAT(valor, ' ', tipo_transacao, ' ', num_conta, ' ', ABS(TIMESTAMPDIFF(MINUTE, data_hora, NOW())) < 2) FROM Transacao"),
                 Is.EqualTo("150.00 Depósito 8 1"));
