@@ -413,8 +413,8 @@ namespace nullbank
         }
 
         /// <summary>
-        /// Same precondition as the other deletes: a selected row whose first cell holds the
-        /// agência id.
+        /// Like the other deletes: does nothing when no row is selected, and the selected row's
+        /// first cell holds the agência id.
         /// </summary>
         private void btn_delAG_Click(object sender, EventArgs e) {
             if (dataGridViewAgencia.SelectedRows.Count == 0) return;
